@@ -16,7 +16,7 @@ public class Game : MonoBehaviour {
 	public void HideTouchMe() => TouchMe.SetActive(false);
 	public void SetParams(System.Func<int> rule, int first, int last) => (this.rule, this.first, this.last) = (rule, first, last);
 	public int NextRandom() => Random.Range(first, last + 1);
-	public int NextScuential() => current >= first && current < last ? current.Value + 1 : first;
+	public int NextSequential() => current >= first && current < last ? current.Value + 1 : first;
 	public int NextBackground() => (int)(current = rule());
 
 }

@@ -6,6 +6,6 @@ public class UniversalPackSecuential : BackgroundPack {
 	/// Hands the owner its sequential picker as the rule for choosing backgrounds between First and
 	/// Last.
 	/// </summary>
-	public override void Activate() => Owner.SetParams(Owner.NextScuential, First, Last);
+	public override void Activate() => Owner.SetParams(Owner.NextSequential, First, Last);
 
 }
